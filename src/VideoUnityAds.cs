@@ -9,7 +9,7 @@ public class VideoUnityAds : MonoBehaviour
     {
         Advertisement.Initialize("YOUR_GAME_ID", false);
     }
-    private void ShowAd()
+    public void ShowAd()
     {
         if (Advertisement.IsReady())
         {
