@@ -1,0 +1,4 @@
+// Stand-in for Unity's UI namespace, named in src/.
+namespace UnityEngine.UI
+{
+}
